@@ -46,6 +46,11 @@ namespace jalneVik.Helper
                 string ex_message = GetString390() + ex.HResult.ToString(GetString391()) + GetString392() + ex.Message;
                 return default(T);
             }
+            finally
+            {
+                httpResponseMessage.Dispose();
+                httpClient.Dispose();
+            }
         }
     }
 }
