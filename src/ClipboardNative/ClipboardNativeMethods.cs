@@ -16,7 +16,7 @@ namespace ClipboardNative
         /// <summary>
         /// 查看器链发生变化
         /// </summary>
-        internal const int WmChangeCbChain = 0x0030D;
+        internal const int WmChangeCbChain = 0x030D;
 
         /// <summary>
         /// Returns the next viewer in the chain, which must be kept so messages can be forwarded
